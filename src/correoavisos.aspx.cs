@@ -413,6 +413,8 @@ namespace GeneXus.Programs {
 
       private void E12052( )
       {
+         /* Load Routine */
+         sendrow_92( ) ;
       }
 
       protected void define_styles( )
