@@ -16,7 +16,8 @@ namespace GeneXus.Http {
       public void ProcessRequest( HttpContext httpContext )
       {
          context = new GxContext(httpContext.Response.Output);
-         webParms = httpContext.Request.Url.Query.TrimStart('?').Split(',');
+         string url = httpContext.Request.RawUrl;
+         webParms = url.IndexOf('?') < 0 ? new string[0] : url.Substring(url.IndexOf('?')+1).Split(',');
          webParmIdx = 0;
          webExecute();
       }

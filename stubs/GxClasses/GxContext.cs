@@ -23,6 +23,8 @@ namespace GeneXus.Application {
    public class GxContext : IGxContext
    {
       public readonly TextWriter Output ;
+      // Read once: a process that loads System.Web outside a web host reads no appSettings after that.
+      private static readonly string connectionString = ConfigurationManager.AppSettings["Connection"];
       private NpgsqlConnection connection ;
       public GxContext( TextWriter output ) { Output = output; }
       public void WriteHtmlText( string text ) => Output.Write(text);
@@ -41,7 +43,7 @@ namespace GeneXus.Application {
       {
          if ( connection == null )
          {
-            connection = new NpgsqlConnection(ConfigurationManager.AppSettings["Connection"]);
+            connection = new NpgsqlConnection(connectionString);
             connection.Open();
          }
          return connection;
