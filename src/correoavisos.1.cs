@@ -179,8 +179,8 @@ namespace GeneXus.Programs {
                AV48Calificacion = StringUtil.Trim( StringUtil.Str( H00055_A1602TareaTotal[0], 10, 2));
                AV56InicioVarChar = A1497TareaHoraInicio.ToString("HH':'mm");
                AV57FinVarChar = A1495TareaHoraFin.ToString("HH':'mm");
-               /* Using cursor H00056 */
                A1816UsuarioNombreMostrar = "";
+               /* Using cursor H00056 */
                pr_default.execute(4, new Object[] {AV73TareaUsuarioAlias});
                while ( (pr_default.getStatus(4) != 101) )
                {
@@ -242,8 +242,8 @@ namespace GeneXus.Programs {
                AV74Complejo = H000510_A262Complejo[0];
                AV73TareaUsuarioAlias = H000510_A1604TareaUsuarioAlias[0];
                AV24TareaFecha = H000510_A1404TareaFecha[0];
-               /* Using cursor H000511 */
                A1816UsuarioNombreMostrar = "";
+               /* Using cursor H000511 */
                pr_default.execute(9, new Object[] {AV73TareaUsuarioAlias});
                while ( (pr_default.getStatus(9) != 101) )
                {
@@ -334,8 +334,8 @@ namespace GeneXus.Programs {
                A2219VisitaUsuario = H000519_A2219VisitaUsuario[0];
                A2218VisitaFecha = H000519_A2218VisitaFecha[0];
                AV28VisitaFecha = A2218VisitaFecha;
-               /* Using cursor H000520 */
                A1816UsuarioNombreMostrar = "";
+               /* Using cursor H000520 */
                pr_default.execute(18, new Object[] {A2219VisitaUsuario});
                while ( (pr_default.getStatus(18) != 101) )
                {
