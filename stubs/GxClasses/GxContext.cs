@@ -29,8 +29,8 @@ namespace GeneXus.Application {
       public GxContext( TextWriter output ) { Output = output; }
       public void WriteHtmlText( string text ) => Output.Write(text);
       public void WriteHtmlTextNl( string text ) => Output.WriteLine(text);
-      public bool Wrapped { get; private set; }
-      public void SetWrapped( bool wrapped ) => Wrapped = wrapped;
+      // The page keeps its own wrapped flag; the stand-in writes the same either way.
+      public void SetWrapped( bool wrapped ) { }
       // The stand-in has no translations: every text is its own message.
       public string GetMessage( string text, string language ) => text;
       public msglist GX_msglist { get; set; } = new msglist();
