@@ -203,6 +203,7 @@ namespace GeneXus.Programs {
                      n1548TareaRespuesta = H000545_n1548TareaRespuesta[0];
                      A1431TareaFormularioAreaReactivo = H000545_A1431TareaFormularioAreaReactivo[0];
                      context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A1431TareaFormularioAreaReactivo", StringUtil.LTrim( StringUtil.Str( (decimal)(A1431TareaFormularioAreaReactivo), 4, 0)));
+                     AV70PreguntaTareaRespuestaId = "";
                      /* Using cursor H000546 */
                      pr_default.execute(44, new Object[] {A611FormularioId, A574FormularioArea, A1431TareaFormularioAreaReactivo});
                      while ( (pr_default.getStatus(44) != 101) )
@@ -222,9 +223,6 @@ namespace GeneXus.Programs {
                            A2326RespuestaPonderacion = H000547_A2326RespuestaPonderacion[0];
                            context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A2326RespuestaPonderacion", StringUtil.LTrim( StringUtil.Str( A2326RespuestaPonderacion, 10, 2)));
                            n2326RespuestaPonderacion = H000547_n2326RespuestaPonderacion[0];
-                           // Like the sub-answer, the weighting kept for the check is that of the
-                           // last answer row read, not of the row that matched the user's answer.
-                           AV69RespuestaPonderacion = A2326RespuestaPonderacion;
                            /* Using cursor H000548 */
                            pr_default.execute(46, new Object[] {A611FormularioId, A574FormularioArea, A579FormularioAreaReactivo, A1180RespuestaId, n1548TareaRespuesta, A1548TareaRespuesta});
                            while ( (pr_default.getStatus(46) != 101) )
@@ -235,8 +233,10 @@ namespace GeneXus.Programs {
                               context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A1916SubRespuestaDescripcion", A1916SubRespuestaDescripcion);
                               n1916SubRespuestaDescripcion = H000548_n1916SubRespuestaDescripcion[0];
                               // Only the last matching sub-answer survives this loop, so when
-                              // several rows match, the one read last decides the check below.
+                              // several rows match, the one read last decides the check below,
+                              // with the weighting of the answer it belongs to.
                               AV70PreguntaTareaRespuestaId = StringUtil.Trim( A1916SubRespuestaDescripcion);
+                              AV69RespuestaPonderacion = A2326RespuestaPonderacion;
                               pr_default.readNext(46);
                            }
                            pr_default.close(46);
@@ -246,9 +246,8 @@ namespace GeneXus.Programs {
                         pr_default.readNext(44);
                      }
                      pr_default.close(44);
-                     // AV68 and AV70 keep their values from the previous question when the inner
-                     // cursors return no rows, so a question with no matching data is judged on
-                     // the preceding question's values.
+                     // AV70 is cleared for each answer, so an answer that matches no sub-answer
+                     // is judged a non-risk answer.
                      if ( StringUtil.StrCmp(StringUtil.Trim( AV68FormularioAreaReactivoCritico), context.GetMessage( "SI", "")) == 0 )
                      {
                         // Only these three answer descriptions count as a risk answer; the
@@ -322,6 +321,7 @@ namespace GeneXus.Programs {
                         n1548TareaRespuesta = H000551_n1548TareaRespuesta[0];
                         A1431TareaFormularioAreaReactivo = H000551_A1431TareaFormularioAreaReactivo[0];
                         context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A1431TareaFormularioAreaReactivo", StringUtil.LTrim( StringUtil.Str( (decimal)(A1431TareaFormularioAreaReactivo), 4, 0)));
+                        AV70PreguntaTareaRespuestaId = "";
                         /* Using cursor H000552 */
                         pr_default.execute(50, new Object[] {A611FormularioId, A574FormularioArea, A1431TareaFormularioAreaReactivo});
                         while ( (pr_default.getStatus(50) != 101) )
@@ -341,7 +341,6 @@ namespace GeneXus.Programs {
                               A2326RespuestaPonderacion = H000553_A2326RespuestaPonderacion[0];
                               context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A2326RespuestaPonderacion", StringUtil.LTrim( StringUtil.Str( A2326RespuestaPonderacion, 10, 2)));
                               n2326RespuestaPonderacion = H000553_n2326RespuestaPonderacion[0];
-                              AV69RespuestaPonderacion = A2326RespuestaPonderacion;
                               /* Using cursor H000554 */
                               pr_default.execute(52, new Object[] {A611FormularioId, A574FormularioArea, A579FormularioAreaReactivo, A1180RespuestaId, n1548TareaRespuesta, A1548TareaRespuesta});
                               while ( (pr_default.getStatus(52) != 101) )
@@ -352,6 +351,7 @@ namespace GeneXus.Programs {
                                  context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A1916SubRespuestaDescripcion", A1916SubRespuestaDescripcion);
                                  n1916SubRespuestaDescripcion = H000554_n1916SubRespuestaDescripcion[0];
                                  AV70PreguntaTareaRespuestaId = StringUtil.Trim( A1916SubRespuestaDescripcion);
+                                 AV69RespuestaPonderacion = A2326RespuestaPonderacion;
                                  pr_default.readNext(52);
                               }
                               pr_default.close(52);

@@ -30,6 +30,25 @@ public class TareaTests : NoticeTest
    }
 
    [Fact]
+   public void WeightingIsThatOfTheAnswerTheTaskGaveNotOfTheLastAnswerOfTheQuestion( )
+   {
+      Task("M1", "F1", 8, "No");
+      Run("INSERT INTO Respuesta VALUES ('F1', 'A1', 1, 'R2', 'Otro', 0);");
+      Assert.Contains("Limpieza - El riesgo de afectación a tu operación es ALTO. ¡ALERTA! en el complejo", Paragraph(Render(1, "ana", "10", "TAREA")));
+   }
+
+   [Fact]
+   public void CriticalAnswerWithoutSubAnswerIsNotJudgedOnThePreviousQuestionsAnswer( )
+   {
+      Task("M1", "F1", 8, "No");
+      Run("UPDATE FormularioAreaReactivo SET FormularioAreaReactivoCritico = 'NO';"
+         + "INSERT INTO FormularioAreaReactivo VALUES ('F1', 'A1', 2, '¿Ordenada?', 'SI');"
+         + "INSERT INTO Respuesta VALUES ('F1', 'A1', 2, 'R1', 'Estado', 8);"
+         + "INSERT INTO TareaRespuesta VALUES (10, 'F1', 'A1', 2, 'R1', 'S9');");
+      Assert.Contains("Limpieza - El riesgo de afectación a tu operación es BAJO. ¡FELICIDADES! en el complejo", Paragraph(Render(1, "ana", "10", "TAREA")));
+   }
+
+   [Fact]
    public void AnswerThatIsNoRiskAndInactiveAreasAreLowRisk( )
    {
       Task("M1", "F1", 8, "Sí");
