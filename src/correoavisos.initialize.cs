@@ -40,13 +40,6 @@ namespace GeneXus.Programs
 			AV59DiasSolicitudRegistrado = "";
 			sDynURL = "";
 			FormProcess = "";
-			// The GXt_char fields are scratch holders for intermediate text results. They start
-			// empty so that no leftover value from a previous use is carried into a new one.
-			GXt_char2 = "";
-			GXt_char1 = "";
-			GXt_char3 = "";
-			GXt_char4 = "";
-			GXt_char5 = "";
 			GX_FocusControl = "";
 			sPrefix = "";
 			ClassString = "";
@@ -59,7 +52,6 @@ namespace GeneXus.Programs
 			GrddetalleContainer = new GXWebGrid( context);
 			sStyleString = "";
 			GrddetalleColumn = new GXWebColumn();
-			GXt_char6 = "";
 			lblTxtblk_pie_Jsonclick = "";
 			lblSeguimiento_Jsonclick = "";
 			Form = new GXWebForm();
@@ -586,7 +578,6 @@ namespace GeneXus.Programs
 			// grid.
 			GrddetalleRow = new GXWebRow();
 			subGrddetalle_Linesclass = "";
-			GXt_char7 = "";
 			// The outer array is positional. Entry n holds the fetch buffers for the nth statement
 			// defined in correoavisos__default, and within each entry the buffers follow that
 			// statement's column order. Inserting, removing or reordering an entry shifts every

@@ -741,13 +741,6 @@ namespace GeneXus.Programs {
       private string EvtRowId ;
       private string FormProcess ;
       private string GX_FocusControl ;
-      private string GXt_char1 ;
-      private string GXt_char2 ;
-      private string GXt_char3 ;
-      private string GXt_char4 ;
-      private string GXt_char5 ;
-      private string GXt_char6 ;
-      private string GXt_char7 ;
       private string gxfirstwebparm ;
       private string gxfirstwebparm_bkp ;
       private string lblSeguimiento_Jsonclick ;
