@@ -28,8 +28,8 @@ namespace GeneXus.Programs {
          initialize();
          // The first parameter is converted with Convert.ToInt64, so a non-numeric value throws
          // here before any other parameter is read.
-         AV6UsuarioId = (long)(Convert.ToInt64(getParm(obj,0)));
-         context.httpAjaxContext.ajax_rsp_assign_attri("", false, "AV6UsuarioId", StringUtil.LTrim( StringUtil.Str( (decimal)(AV6UsuarioId), 10, 0)));
+         AV6UsuarioId = Convert.ToInt64(getParm(obj,0));
+         context.httpAjaxContext.ajax_rsp_assign_attri("", false, "AV6UsuarioId", StringUtil.LTrim( StringUtil.Str( AV6UsuarioId, 10, 0)));
          AV14UsuarioAlias = (string)getParm(obj,1);
          context.httpAjaxContext.ajax_rsp_assign_attri("", false, "AV14UsuarioAlias", AV14UsuarioAlias);
          AV16Claves = (string)getParm(obj,2);
@@ -48,8 +48,8 @@ namespace GeneXus.Programs {
          BackMsgLst = context.GX_msglist;
          context.GX_msglist= LclMsgLst;
          sDynURL = sGXDynURL;
-         nGotPars = (short)(1);
-         nGXWrapped = (short)(1);
+         nGotPars = 1;
+         nGXWrapped = 1;
          context.SetWrapped(true);
          PA052( ) ;
          WS052( ) ;
@@ -179,7 +179,7 @@ namespace GeneXus.Programs {
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A576FormularioAreaEstatus", A576FormularioAreaEstatus);
             n576FormularioAreaEstatus = H000543_n576FormularioAreaEstatus[0];
             A578FormularioAreaOrden = H000543_A578FormularioAreaOrden[0];
-            context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A578FormularioAreaOrden", StringUtil.LTrim( StringUtil.Str( (decimal)(A578FormularioAreaOrden), 10, 0)));
+            context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A578FormularioAreaOrden", StringUtil.LTrim( StringUtil.Str( A578FormularioAreaOrden, 10, 0)));
             n578FormularioAreaOrden = H000543_n578FormularioAreaOrden[0];
             if ( StringUtil.StrCmp(StringUtil.Trim( A576FormularioAreaEstatus), context.GetMessage( "ACTIVO", "")) == 0 )
             {
@@ -193,7 +193,7 @@ namespace GeneXus.Programs {
                   A1476TareaFormularioId = H000544_A1476TareaFormularioId[0];
                   context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A1476TareaFormularioId", A1476TareaFormularioId);
                   A1499TareaId = H000544_A1499TareaId[0];
-                  context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A1499TareaId", StringUtil.LTrim( StringUtil.Str( (decimal)(A1499TareaId), 10, 0)));
+                  context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A1499TareaId", StringUtil.LTrim( StringUtil.Str( A1499TareaId, 10, 0)));
                   /* Using cursor H000545 */
                   pr_default.execute(43, new Object[] {A1499TareaId, A1476TareaFormularioId, A1416TareaFormularioArea});
                   while ( (pr_default.getStatus(43) != 101) )
@@ -202,14 +202,14 @@ namespace GeneXus.Programs {
                      context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A1548TareaRespuesta", A1548TareaRespuesta);
                      n1548TareaRespuesta = H000545_n1548TareaRespuesta[0];
                      A1431TareaFormularioAreaReactivo = H000545_A1431TareaFormularioAreaReactivo[0];
-                     context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A1431TareaFormularioAreaReactivo", StringUtil.LTrim( StringUtil.Str( (decimal)(A1431TareaFormularioAreaReactivo), 4, 0)));
+                     context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A1431TareaFormularioAreaReactivo", StringUtil.LTrim( StringUtil.Str( A1431TareaFormularioAreaReactivo, 4, 0)));
                      AV70PreguntaTareaRespuestaId = "";
                      /* Using cursor H000546 */
                      pr_default.execute(44, new Object[] {A611FormularioId, A574FormularioArea, A1431TareaFormularioAreaReactivo});
                      while ( (pr_default.getStatus(44) != 101) )
                      {
                         A579FormularioAreaReactivo = H000546_A579FormularioAreaReactivo[0];
-                        context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A579FormularioAreaReactivo", StringUtil.LTrim( StringUtil.Str( (decimal)(A579FormularioAreaReactivo), 4, 0)));
+                        context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A579FormularioAreaReactivo", StringUtil.LTrim( StringUtil.Str( A579FormularioAreaReactivo, 4, 0)));
                         A584FormularioAreaReactivoCritico = H000546_A584FormularioAreaReactivoCritico[0];
                         context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A584FormularioAreaReactivoCritico", A584FormularioAreaReactivoCritico);
                         n584FormularioAreaReactivoCritico = H000546_n584FormularioAreaReactivoCritico[0];
@@ -256,7 +256,7 @@ namespace GeneXus.Programs {
                         if ( ( StringUtil.StrCmp(StringUtil.Trim( AV70PreguntaTareaRespuestaId), context.GetMessage( "No", "")) == 0 ) || ( StringUtil.StrCmp(StringUtil.Trim( AV70PreguntaTareaRespuestaId), context.GetMessage( "1", "")) == 0 ) || ( StringUtil.StrCmp(StringUtil.Trim( AV70PreguntaTareaRespuestaId), context.GetMessage( "2 o más", "")) == 0 ) )
                         {
                            AV68FormularioAreaReactivoCritico = context.GetMessage( "SI", "");
-                           if ( AV69RespuestaPonderacion == Convert.ToDecimal( 8 ) )
+                           if ( AV69RespuestaPonderacion == 8 )
                            {
                               AV64NivelRiesgo = context.GetMessage( "Alto", "");
                               // This break leaves only the loop over the user's task answers for
@@ -297,7 +297,7 @@ namespace GeneXus.Programs {
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A576FormularioAreaEstatus", A576FormularioAreaEstatus);
                n576FormularioAreaEstatus = H000549_n576FormularioAreaEstatus[0];
                A578FormularioAreaOrden = H000549_A578FormularioAreaOrden[0];
-               context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A578FormularioAreaOrden", StringUtil.LTrim( StringUtil.Str( (decimal)(A578FormularioAreaOrden), 10, 0)));
+               context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A578FormularioAreaOrden", StringUtil.LTrim( StringUtil.Str( A578FormularioAreaOrden, 10, 0)));
                n578FormularioAreaOrden = H000549_n578FormularioAreaOrden[0];
                if ( StringUtil.StrCmp(StringUtil.Trim( A576FormularioAreaEstatus), context.GetMessage( "ACTIVO", "")) == 0 )
                {
@@ -311,7 +311,7 @@ namespace GeneXus.Programs {
                      A1476TareaFormularioId = H000550_A1476TareaFormularioId[0];
                      context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A1476TareaFormularioId", A1476TareaFormularioId);
                      A1499TareaId = H000550_A1499TareaId[0];
-                     context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A1499TareaId", StringUtil.LTrim( StringUtil.Str( (decimal)(A1499TareaId), 10, 0)));
+                     context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A1499TareaId", StringUtil.LTrim( StringUtil.Str( A1499TareaId, 10, 0)));
                      /* Using cursor H000551 */
                      pr_default.execute(49, new Object[] {A1499TareaId, A1476TareaFormularioId, A1416TareaFormularioArea});
                      while ( (pr_default.getStatus(49) != 101) )
@@ -320,14 +320,14 @@ namespace GeneXus.Programs {
                         context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A1548TareaRespuesta", A1548TareaRespuesta);
                         n1548TareaRespuesta = H000551_n1548TareaRespuesta[0];
                         A1431TareaFormularioAreaReactivo = H000551_A1431TareaFormularioAreaReactivo[0];
-                        context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A1431TareaFormularioAreaReactivo", StringUtil.LTrim( StringUtil.Str( (decimal)(A1431TareaFormularioAreaReactivo), 4, 0)));
+                        context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A1431TareaFormularioAreaReactivo", StringUtil.LTrim( StringUtil.Str( A1431TareaFormularioAreaReactivo, 4, 0)));
                         AV70PreguntaTareaRespuestaId = "";
                         /* Using cursor H000552 */
                         pr_default.execute(50, new Object[] {A611FormularioId, A574FormularioArea, A1431TareaFormularioAreaReactivo});
                         while ( (pr_default.getStatus(50) != 101) )
                         {
                            A579FormularioAreaReactivo = H000552_A579FormularioAreaReactivo[0];
-                           context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A579FormularioAreaReactivo", StringUtil.LTrim( StringUtil.Str( (decimal)(A579FormularioAreaReactivo), 4, 0)));
+                           context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A579FormularioAreaReactivo", StringUtil.LTrim( StringUtil.Str( A579FormularioAreaReactivo, 4, 0)));
                            A584FormularioAreaReactivoCritico = H000552_A584FormularioAreaReactivoCritico[0];
                            context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A584FormularioAreaReactivoCritico", A584FormularioAreaReactivoCritico);
                            n584FormularioAreaReactivoCritico = H000552_n584FormularioAreaReactivoCritico[0];
@@ -366,7 +366,7 @@ namespace GeneXus.Programs {
                            if ( ( StringUtil.StrCmp(StringUtil.Trim( AV70PreguntaTareaRespuestaId), context.GetMessage( "No", "")) == 0 ) || ( StringUtil.StrCmp(StringUtil.Trim( AV70PreguntaTareaRespuestaId), context.GetMessage( "1", "")) == 0 ) || ( StringUtil.StrCmp(StringUtil.Trim( AV70PreguntaTareaRespuestaId), context.GetMessage( "2 o más", "")) == 0 ) )
                            {
                               AV68FormularioAreaReactivoCritico = context.GetMessage( "SI", "");
-                              if ( AV69RespuestaPonderacion == Convert.ToDecimal( 5 ) )
+                              if ( AV69RespuestaPonderacion == 5 )
                               {
                                  AV64NivelRiesgo = context.GetMessage( "Medio", "");
                                  // Leaves only the loop over the user's task answers for the
@@ -425,7 +425,7 @@ namespace GeneXus.Programs {
          while ( idxLst <= Form.Jscriptsrc.Count )
          {
             context.AddJavascriptSource(StringUtil.RTrim( Form.Jscriptsrc.Item(idxLst)), "?177950");
-            idxLst = (int)(idxLst+1);
+            idxLst = idxLst+1;
          }
       }
 

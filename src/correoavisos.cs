@@ -31,7 +31,7 @@ namespace GeneXus.Programs {
             // Uniform style copies the grid-wide back colour and also sends it to the client as an
             // Ajax property.
             subGrddetalle_Backcolor = subGrddetalle_Allbackcolor;
-            context.httpAjaxContext.ajax_rsp_assign_prop("", false, "GrddetalleContainerDiv", "Backcolor", StringUtil.LTrim( StringUtil.Str( (decimal)(subGrddetalle_Backcolor), 9, 0)));
+            context.httpAjaxContext.ajax_rsp_assign_prop("", false, "GrddetalleContainerDiv", "Backcolor", StringUtil.LTrim( StringUtil.Str( subGrddetalle_Backcolor, 9, 0)));
             if ( StringUtil.StrCmp(subGrddetalle_Class, "") != 0 )
             {
                subGrddetalle_Linesclass = subGrddetalle_Class+"Uniform";
@@ -45,8 +45,8 @@ namespace GeneXus.Programs {
             {
                subGrddetalle_Linesclass = subGrddetalle_Class+"Odd";
             }
-            subGrddetalle_Backcolor = (int)(0xFFFFFF);
-            context.httpAjaxContext.ajax_rsp_assign_prop("", false, "GrddetalleContainerDiv", "Backcolor", StringUtil.LTrim( StringUtil.Str( (decimal)(subGrddetalle_Backcolor), 9, 0)));
+            subGrddetalle_Backcolor = 0xFFFFFF;
+            context.httpAjaxContext.ajax_rsp_assign_prop("", false, "GrddetalleContainerDiv", "Backcolor", StringUtil.LTrim( StringUtil.Str( subGrddetalle_Backcolor, 9, 0)));
          }
          else if ( subGrddetalle_Backcolorstyle == 3 )
          {
@@ -54,10 +54,10 @@ namespace GeneXus.Programs {
             subGrddetalle_Backstyle = 1;
             // In class style, rows alternate by index parity. Even indexes get the "Even" class
             // and back colour 0x0, and odd indexes get "Odd" and 0xFFFFFF.
-            if ( ((int)((nGXsfl_9_idx) % (2))) == 0 )
+            if ( nGXsfl_9_idx % 2 == 0 )
             {
-               subGrddetalle_Backcolor = (int)(0x0);
-               context.httpAjaxContext.ajax_rsp_assign_prop("", false, "GrddetalleContainerDiv", "Backcolor", StringUtil.LTrim( StringUtil.Str( (decimal)(subGrddetalle_Backcolor), 9, 0)));
+               subGrddetalle_Backcolor = 0x0;
+               context.httpAjaxContext.ajax_rsp_assign_prop("", false, "GrddetalleContainerDiv", "Backcolor", StringUtil.LTrim( StringUtil.Str( subGrddetalle_Backcolor, 9, 0)));
                if ( StringUtil.StrCmp(subGrddetalle_Class, "") != 0 )
                {
                   subGrddetalle_Linesclass = subGrddetalle_Class+"Even";
@@ -65,8 +65,8 @@ namespace GeneXus.Programs {
             }
             else
             {
-               subGrddetalle_Backcolor = (int)(0xFFFFFF);
-               context.httpAjaxContext.ajax_rsp_assign_prop("", false, "GrddetalleContainerDiv", "Backcolor", StringUtil.LTrim( StringUtil.Str( (decimal)(subGrddetalle_Backcolor), 9, 0)));
+               subGrddetalle_Backcolor = 0xFFFFFF;
+               context.httpAjaxContext.ajax_rsp_assign_prop("", false, "GrddetalleContainerDiv", "Backcolor", StringUtil.LTrim( StringUtil.Str( subGrddetalle_Backcolor, 9, 0)));
                if ( StringUtil.StrCmp(subGrddetalle_Class, "") != 0 )
                {
                   subGrddetalle_Linesclass = subGrddetalle_Class+"Odd";
@@ -81,9 +81,9 @@ namespace GeneXus.Programs {
             context.WriteHtmlText( "<tr class=\""+subGrddetalle_Linesclass+"\" style=\""+""+"\" gxrow=\""+sGXsfl_9_idx+"\">") ;
          }
          /* Start of Columns property logic. */
-         GrddetalleRow.AddColumnProperties("row", -1, isAjaxCallMode(), new Object[] {(String)"",(String)subGrddetalle_Linesclass,(String)""});
+         GrddetalleRow.AddColumnProperties("row", -1, isAjaxCallMode(), new Object[] {"",subGrddetalle_Linesclass,""});
          /* Start of Columns property logic. */
-         GrddetalleRow.AddColumnProperties("cell", -1, isAjaxCallMode(), new Object[] {(String)"",(String)""});
+         GrddetalleRow.AddColumnProperties("cell", -1, isAjaxCallMode(), new Object[] {"",""});
          /* Subfile cell */
          ClassString = "Attribute";
          StyleString = "";
@@ -91,20 +91,20 @@ namespace GeneXus.Programs {
          StyleString = "";
          // This is a read-only textarea because its enabled flag is set to 0 during
          // initialization. It shows the days since the request was registered.
-         GrddetalleRow.AddColumnProperties("html_textarea", 1, isAjaxCallMode(), new Object[] {(String)edtavDiassolicitudregistrado_Internalname,(String)AV59DiasSolicitudRegistrado,(String)"",(String)"",(short)1,(short)1,(int)edtavDiassolicitudregistrado_Enabled,(short)0,(short)80,(String)"chr",(short)10,(String)"row",(String)StyleString,(String)ClassString,(String)"2097152",(short)-1,(String)"",(bool)true});
+         GrddetalleRow.AddColumnProperties("html_textarea", 1, isAjaxCallMode(), new Object[] {edtavDiassolicitudregistrado_Internalname,AV59DiasSolicitudRegistrado,"","",(short)1,(short)1,edtavDiassolicitudregistrado_Enabled,(short)0,(short)80,"chr",(short)10,"row",StyleString,ClassString,"2097152",(short)-1,"",true});
          if ( GrddetalleContainer.GetWrapped() == 1 )
          {
             GrddetalleContainer.CloseTag("cell");
          }
          /* Start of Columns property logic. */
-         GrddetalleRow.AddColumnProperties("cell", -1, isAjaxCallMode(), new Object[] {(String)"",(String)" style=\"width:20px\""});
+         GrddetalleRow.AddColumnProperties("cell", -1, isAjaxCallMode(), new Object[] {""," style=\"width:20px\""});
          /* Subfile cell */
          if ( GrddetalleContainer.GetWrapped() == 1 )
          {
             GrddetalleContainer.CloseTag("cell");
          }
          /* Start of Columns property logic. */
-         GrddetalleRow.AddColumnProperties("cell", -1, isAjaxCallMode(), new Object[] {(String)"",(String)""});
+         GrddetalleRow.AddColumnProperties("cell", -1, isAjaxCallMode(), new Object[] {"",""});
          /* Subfile cell */
          ClassString = "Attribute";
          StyleString = "";
@@ -112,7 +112,7 @@ namespace GeneXus.Programs {
          StyleString = "";
          // This is the second read-only textarea, showing the days since the request was last
          // changed. It uses the same settings as the first.
-         GrddetalleRow.AddColumnProperties("html_textarea", 1, isAjaxCallMode(), new Object[] {(String)edtavDiassolicitudmodificado_Internalname,(String)AV60DiasSolicitudModificado,(String)"",(String)"",(short)1,(short)1,(int)edtavDiassolicitudmodificado_Enabled,(short)0,(short)80,(String)"chr",(short)10,(String)"row",(String)StyleString,(String)ClassString,(String)"2097152",(short)-1,(String)"",(bool)true});
+         GrddetalleRow.AddColumnProperties("html_textarea", 1, isAjaxCallMode(), new Object[] {edtavDiassolicitudmodificado_Internalname,AV60DiasSolicitudModificado,"","",(short)1,(short)1,edtavDiassolicitudmodificado_Enabled,(short)0,(short)80,"chr",(short)10,"row",StyleString,ClassString,"2097152",(short)-1,"",true});
          if ( GrddetalleContainer.GetWrapped() == 1 )
          {
             GrddetalleContainer.CloseTag("cell");
@@ -125,7 +125,7 @@ namespace GeneXus.Programs {
          {
             // Any index modulo 1 is 0, so in wrapped mode the row is always closed after every
             // record.
-            if ( ((int)((nGXsfl_9_idx) % (1)) == 0) )
+            if ( nGXsfl_9_idx % 1 == 0 )
             {
                context.WriteHtmlTextNl( "</tr>") ;
             }
@@ -136,7 +136,7 @@ namespace GeneXus.Programs {
          nGXsfl_9_idx = ((subGrddetalle_Islastpage==1)&&(nGXsfl_9_idx+1>subGrddetalle_Recordsperpage( )) ? (short)(1) : (short)(nGXsfl_9_idx+1));
          // The index is kept as a four-digit, zero-padded string, so index 7 becomes "0007". The
          // per-row control names below and the gxrow attribute are built from this string.
-         sGXsfl_9_idx = StringUtil.PadL( StringUtil.LTrim( StringUtil.Str( (decimal)(nGXsfl_9_idx), 4, 0)), 4, "0");
+         sGXsfl_9_idx = StringUtil.PadL( StringUtil.LTrim( StringUtil.Str( nGXsfl_9_idx, 4, 0)), 4, "0");
          // Both textarea names are rebuilt for the next row, so they must follow the index update.
          // Otherwise the next row would reuse the names of the row just sent.
          edtavDiassolicitudregistrado_Internalname = "vDIASSOLICITUDREGISTRADO_"+sGXsfl_9_idx;

@@ -366,13 +366,13 @@ namespace GeneXus.Programs {
                AV40Mes = H000522_A504EntrenadorAutorizarMes[0];
                /* Execute user subroutine: 'ARMAR_MES' */
                S122 ();
-               AV29LongVarChar = context.GetMessage( "Se registró", "")+context.GetMessage( " la autorización del entrenador ", "")+StringUtil.Trim( StringUtil.Str( (decimal)(H000522_A507EntrenadorId[0]), 10, 0))+context.GetMessage( " para ", "")+AV41MesVarChar+" "+StringUtil.Trim( StringUtil.Str( (decimal)(H000522_A495EntrenadorAutorizarAnio[0]), 4, 0))+context.GetMessage( ". Notas: ", "")+StringUtil.Trim( A2781EntrenadorAutorizarAprobadoNotas)+".";
+               AV29LongVarChar = context.GetMessage( "Se registró", "")+context.GetMessage( " la autorización del entrenador ", "")+StringUtil.Trim( StringUtil.Str( H000522_A507EntrenadorId[0], 10, 0))+context.GetMessage( " para ", "")+AV41MesVarChar+" "+StringUtil.Trim( StringUtil.Str( H000522_A495EntrenadorAutorizarAnio[0], 4, 0))+context.GetMessage( ". Notas: ", "")+StringUtil.Trim( A2781EntrenadorAutorizarAprobadoNotas)+".";
                AV75DetalleVarChar = "";
                /* Using cursor H000523 */
                pr_default.execute(21, new Object[] {H000522_A507EntrenadorId[0], H000522_A495EntrenadorAutorizarAnio[0], H000522_A504EntrenadorAutorizarMes[0]});
                while ( (pr_default.getStatus(21) != 101) )
                {
-                  AV75DetalleVarChar += (StringUtil.StrCmp(AV75DetalleVarChar, "") == 0 ? "<br/>"+context.GetMessage( "Días: ", "") : ", ")+context.GetMessage( "del ", "")+StringUtil.Trim( StringUtil.Str( (decimal)(H000523_A497EntrenadorAutorizarDiaDel[0]), 4, 0))+context.GetMessage( " al ", "")+StringUtil.Trim( StringUtil.Str( (decimal)(H000523_A496EntrenadorAutorizarDiaAl[0]), 4, 0));
+                  AV75DetalleVarChar += (StringUtil.StrCmp(AV75DetalleVarChar, "") == 0 ? "<br/>"+context.GetMessage( "Días: ", "") : ", ")+context.GetMessage( "del ", "")+StringUtil.Trim( StringUtil.Str( H000523_A497EntrenadorAutorizarDiaDel[0], 4, 0))+context.GetMessage( " al ", "")+StringUtil.Trim( StringUtil.Str( H000523_A496EntrenadorAutorizarDiaAl[0], 4, 0));
                   pr_default.readNext(21);
                }
                pr_default.close(21);
@@ -384,7 +384,7 @@ namespace GeneXus.Programs {
                {
                   AV40Mes = H000524_A504EntrenadorAutorizarMes[0];
                   S122 ();
-                  AV75DetalleVarChar += (StringUtil.StrCmp(AV75DetalleVarChar, "") == 0 ? "<br/>"+context.GetMessage( "Otros días en ", "")+StringUtil.Trim( StringUtil.Str( (decimal)(H000522_A495EntrenadorAutorizarAnio[0]), 4, 0))+": " : ", ")+context.GetMessage( "del ", "")+StringUtil.Trim( StringUtil.Str( (decimal)(H000524_A497EntrenadorAutorizarDiaDel[0]), 4, 0))+context.GetMessage( " al ", "")+StringUtil.Trim( StringUtil.Str( (decimal)(H000524_A496EntrenadorAutorizarDiaAl[0]), 4, 0))+context.GetMessage( " de ", "")+AV41MesVarChar;
+                  AV75DetalleVarChar += (StringUtil.StrCmp(AV75DetalleVarChar, "") == 0 ? "<br/>"+context.GetMessage( "Otros días en ", "")+StringUtil.Trim( StringUtil.Str( H000522_A495EntrenadorAutorizarAnio[0], 4, 0))+": " : ", ")+context.GetMessage( "del ", "")+StringUtil.Trim( StringUtil.Str( H000524_A497EntrenadorAutorizarDiaDel[0], 4, 0))+context.GetMessage( " al ", "")+StringUtil.Trim( StringUtil.Str( H000524_A496EntrenadorAutorizarDiaAl[0], 4, 0))+context.GetMessage( " de ", "")+AV41MesVarChar;
                   pr_default.readNext(22);
                }
                pr_default.close(22);
@@ -403,13 +403,13 @@ namespace GeneXus.Programs {
                AV40Mes = H000525_A504EntrenadorAutorizarMes[0];
                /* Execute user subroutine: 'ARMAR_MES' */
                S122 ();
-               AV29LongVarChar = context.GetMessage( "Se modificó", "")+context.GetMessage( " la autorización del entrenador ", "")+StringUtil.Trim( StringUtil.Str( (decimal)(H000525_A507EntrenadorId[0]), 10, 0))+context.GetMessage( " para ", "")+AV41MesVarChar+" "+StringUtil.Trim( StringUtil.Str( (decimal)(H000525_A495EntrenadorAutorizarAnio[0]), 4, 0))+context.GetMessage( ". Notas: ", "")+StringUtil.Trim( A2781EntrenadorAutorizarAprobadoNotas)+".";
+               AV29LongVarChar = context.GetMessage( "Se modificó", "")+context.GetMessage( " la autorización del entrenador ", "")+StringUtil.Trim( StringUtil.Str( H000525_A507EntrenadorId[0], 10, 0))+context.GetMessage( " para ", "")+AV41MesVarChar+" "+StringUtil.Trim( StringUtil.Str( H000525_A495EntrenadorAutorizarAnio[0], 4, 0))+context.GetMessage( ". Notas: ", "")+StringUtil.Trim( A2781EntrenadorAutorizarAprobadoNotas)+".";
                AV75DetalleVarChar = "";
                /* Using cursor H000526 */
                pr_default.execute(24, new Object[] {H000525_A507EntrenadorId[0], H000525_A495EntrenadorAutorizarAnio[0], H000525_A504EntrenadorAutorizarMes[0]});
                while ( (pr_default.getStatus(24) != 101) )
                {
-                  AV75DetalleVarChar += (StringUtil.StrCmp(AV75DetalleVarChar, "") == 0 ? "<br/>"+context.GetMessage( "Días: ", "") : ", ")+context.GetMessage( "del ", "")+StringUtil.Trim( StringUtil.Str( (decimal)(H000526_A497EntrenadorAutorizarDiaDel[0]), 4, 0))+context.GetMessage( " al ", "")+StringUtil.Trim( StringUtil.Str( (decimal)(H000526_A496EntrenadorAutorizarDiaAl[0]), 4, 0));
+                  AV75DetalleVarChar += (StringUtil.StrCmp(AV75DetalleVarChar, "") == 0 ? "<br/>"+context.GetMessage( "Días: ", "") : ", ")+context.GetMessage( "del ", "")+StringUtil.Trim( StringUtil.Str( H000526_A497EntrenadorAutorizarDiaDel[0], 4, 0))+context.GetMessage( " al ", "")+StringUtil.Trim( StringUtil.Str( H000526_A496EntrenadorAutorizarDiaAl[0], 4, 0));
                   pr_default.readNext(24);
                }
                pr_default.close(24);
@@ -421,7 +421,7 @@ namespace GeneXus.Programs {
                {
                   AV40Mes = H000527_A504EntrenadorAutorizarMes[0];
                   S122 ();
-                  AV75DetalleVarChar += (StringUtil.StrCmp(AV75DetalleVarChar, "") == 0 ? "<br/>"+context.GetMessage( "Otros días en ", "")+StringUtil.Trim( StringUtil.Str( (decimal)(H000525_A495EntrenadorAutorizarAnio[0]), 4, 0))+": " : ", ")+context.GetMessage( "del ", "")+StringUtil.Trim( StringUtil.Str( (decimal)(H000527_A497EntrenadorAutorizarDiaDel[0]), 4, 0))+context.GetMessage( " al ", "")+StringUtil.Trim( StringUtil.Str( (decimal)(H000527_A496EntrenadorAutorizarDiaAl[0]), 4, 0))+context.GetMessage( " de ", "")+AV41MesVarChar;
+                  AV75DetalleVarChar += (StringUtil.StrCmp(AV75DetalleVarChar, "") == 0 ? "<br/>"+context.GetMessage( "Otros días en ", "")+StringUtil.Trim( StringUtil.Str( H000525_A495EntrenadorAutorizarAnio[0], 4, 0))+": " : ", ")+context.GetMessage( "del ", "")+StringUtil.Trim( StringUtil.Str( H000527_A497EntrenadorAutorizarDiaDel[0], 4, 0))+context.GetMessage( " al ", "")+StringUtil.Trim( StringUtil.Str( H000527_A496EntrenadorAutorizarDiaAl[0], 4, 0))+context.GetMessage( " de ", "")+AV41MesVarChar;
                   pr_default.readNext(25);
                }
                pr_default.close(25);
@@ -440,7 +440,7 @@ namespace GeneXus.Programs {
                AV40Mes = H000528_A504EntrenadorAutorizarMes[0];
                /* Execute user subroutine: 'ARMAR_MES' */
                S122 ();
-               AV29LongVarChar = context.GetMessage( "El entrenador solicitó", "")+context.GetMessage( " la autorización del entrenador ", "")+StringUtil.Trim( StringUtil.Str( (decimal)(H000528_A507EntrenadorId[0]), 10, 0))+context.GetMessage( " para ", "")+AV41MesVarChar+" "+StringUtil.Trim( StringUtil.Str( (decimal)(H000528_A495EntrenadorAutorizarAnio[0]), 4, 0))+context.GetMessage( ". Notas: ", "")+StringUtil.Trim( A498EntrenadorAutorizarEntrenadorNotas)+".";
+               AV29LongVarChar = context.GetMessage( "El entrenador solicitó", "")+context.GetMessage( " la autorización del entrenador ", "")+StringUtil.Trim( StringUtil.Str( H000528_A507EntrenadorId[0], 10, 0))+context.GetMessage( " para ", "")+AV41MesVarChar+" "+StringUtil.Trim( StringUtil.Str( H000528_A495EntrenadorAutorizarAnio[0], 4, 0))+context.GetMessage( ". Notas: ", "")+StringUtil.Trim( A498EntrenadorAutorizarEntrenadorNotas)+".";
                if (true) break;
             }
             pr_default.close(26);
@@ -455,13 +455,13 @@ namespace GeneXus.Programs {
                AV40Mes = H000529_A504EntrenadorAutorizarMes[0];
                /* Execute user subroutine: 'ARMAR_MES' */
                S122 ();
-               AV29LongVarChar = context.GetMessage( "Se aprobó", "")+context.GetMessage( " la autorización del entrenador ", "")+StringUtil.Trim( StringUtil.Str( (decimal)(H000529_A507EntrenadorId[0]), 10, 0))+context.GetMessage( " para ", "")+AV41MesVarChar+" "+StringUtil.Trim( StringUtil.Str( (decimal)(H000529_A495EntrenadorAutorizarAnio[0]), 4, 0))+context.GetMessage( ". Notas: ", "")+StringUtil.Trim( A2781EntrenadorAutorizarAprobadoNotas)+".";
+               AV29LongVarChar = context.GetMessage( "Se aprobó", "")+context.GetMessage( " la autorización del entrenador ", "")+StringUtil.Trim( StringUtil.Str( H000529_A507EntrenadorId[0], 10, 0))+context.GetMessage( " para ", "")+AV41MesVarChar+" "+StringUtil.Trim( StringUtil.Str( H000529_A495EntrenadorAutorizarAnio[0], 4, 0))+context.GetMessage( ". Notas: ", "")+StringUtil.Trim( A2781EntrenadorAutorizarAprobadoNotas)+".";
                AV75DetalleVarChar = "";
                /* Using cursor H000530 */
                pr_default.execute(28, new Object[] {H000529_A507EntrenadorId[0], H000529_A495EntrenadorAutorizarAnio[0], H000529_A504EntrenadorAutorizarMes[0]});
                while ( (pr_default.getStatus(28) != 101) )
                {
-                  AV75DetalleVarChar += (StringUtil.StrCmp(AV75DetalleVarChar, "") == 0 ? "<br/>"+context.GetMessage( "Días: ", "") : ", ")+context.GetMessage( "del ", "")+StringUtil.Trim( StringUtil.Str( (decimal)(H000530_A497EntrenadorAutorizarDiaDel[0]), 4, 0))+context.GetMessage( " al ", "")+StringUtil.Trim( StringUtil.Str( (decimal)(H000530_A496EntrenadorAutorizarDiaAl[0]), 4, 0));
+                  AV75DetalleVarChar += (StringUtil.StrCmp(AV75DetalleVarChar, "") == 0 ? "<br/>"+context.GetMessage( "Días: ", "") : ", ")+context.GetMessage( "del ", "")+StringUtil.Trim( StringUtil.Str( H000530_A497EntrenadorAutorizarDiaDel[0], 4, 0))+context.GetMessage( " al ", "")+StringUtil.Trim( StringUtil.Str( H000530_A496EntrenadorAutorizarDiaAl[0], 4, 0));
                   pr_default.readNext(28);
                }
                pr_default.close(28);
@@ -473,7 +473,7 @@ namespace GeneXus.Programs {
                {
                   AV40Mes = H000531_A504EntrenadorAutorizarMes[0];
                   S122 ();
-                  AV75DetalleVarChar += (StringUtil.StrCmp(AV75DetalleVarChar, "") == 0 ? "<br/>"+context.GetMessage( "Otros días en ", "")+StringUtil.Trim( StringUtil.Str( (decimal)(H000529_A495EntrenadorAutorizarAnio[0]), 4, 0))+": " : ", ")+context.GetMessage( "del ", "")+StringUtil.Trim( StringUtil.Str( (decimal)(H000531_A497EntrenadorAutorizarDiaDel[0]), 4, 0))+context.GetMessage( " al ", "")+StringUtil.Trim( StringUtil.Str( (decimal)(H000531_A496EntrenadorAutorizarDiaAl[0]), 4, 0))+context.GetMessage( " de ", "")+AV41MesVarChar;
+                  AV75DetalleVarChar += (StringUtil.StrCmp(AV75DetalleVarChar, "") == 0 ? "<br/>"+context.GetMessage( "Otros días en ", "")+StringUtil.Trim( StringUtil.Str( H000529_A495EntrenadorAutorizarAnio[0], 4, 0))+": " : ", ")+context.GetMessage( "del ", "")+StringUtil.Trim( StringUtil.Str( H000531_A497EntrenadorAutorizarDiaDel[0], 4, 0))+context.GetMessage( " al ", "")+StringUtil.Trim( StringUtil.Str( H000531_A496EntrenadorAutorizarDiaAl[0], 4, 0))+context.GetMessage( " de ", "")+AV41MesVarChar;
                   pr_default.readNext(29);
                }
                pr_default.close(29);
@@ -492,13 +492,13 @@ namespace GeneXus.Programs {
                AV40Mes = H000532_A504EntrenadorAutorizarMes[0];
                /* Execute user subroutine: 'ARMAR_MES' */
                S122 ();
-               AV29LongVarChar = context.GetMessage( "Se rechazó", "")+context.GetMessage( " la autorización del entrenador ", "")+StringUtil.Trim( StringUtil.Str( (decimal)(H000532_A507EntrenadorId[0]), 10, 0))+context.GetMessage( " para ", "")+AV41MesVarChar+" "+StringUtil.Trim( StringUtil.Str( (decimal)(H000532_A495EntrenadorAutorizarAnio[0]), 4, 0))+context.GetMessage( ". Notas: ", "")+StringUtil.Trim( A502EntrenadorAutorizarGerenteNotas)+".";
+               AV29LongVarChar = context.GetMessage( "Se rechazó", "")+context.GetMessage( " la autorización del entrenador ", "")+StringUtil.Trim( StringUtil.Str( H000532_A507EntrenadorId[0], 10, 0))+context.GetMessage( " para ", "")+AV41MesVarChar+" "+StringUtil.Trim( StringUtil.Str( H000532_A495EntrenadorAutorizarAnio[0], 4, 0))+context.GetMessage( ". Notas: ", "")+StringUtil.Trim( A502EntrenadorAutorizarGerenteNotas)+".";
                AV75DetalleVarChar = "";
                /* Using cursor H000533 */
                pr_default.execute(31, new Object[] {H000532_A507EntrenadorId[0], H000532_A495EntrenadorAutorizarAnio[0], H000532_A504EntrenadorAutorizarMes[0]});
                while ( (pr_default.getStatus(31) != 101) )
                {
-                  AV75DetalleVarChar += (StringUtil.StrCmp(AV75DetalleVarChar, "") == 0 ? "<br/>"+context.GetMessage( "Días: ", "") : ", ")+context.GetMessage( "del ", "")+StringUtil.Trim( StringUtil.Str( (decimal)(H000533_A497EntrenadorAutorizarDiaDel[0]), 4, 0))+context.GetMessage( " al ", "")+StringUtil.Trim( StringUtil.Str( (decimal)(H000533_A496EntrenadorAutorizarDiaAl[0]), 4, 0));
+                  AV75DetalleVarChar += (StringUtil.StrCmp(AV75DetalleVarChar, "") == 0 ? "<br/>"+context.GetMessage( "Días: ", "") : ", ")+context.GetMessage( "del ", "")+StringUtil.Trim( StringUtil.Str( H000533_A497EntrenadorAutorizarDiaDel[0], 4, 0))+context.GetMessage( " al ", "")+StringUtil.Trim( StringUtil.Str( H000533_A496EntrenadorAutorizarDiaAl[0], 4, 0));
                   pr_default.readNext(31);
                }
                pr_default.close(31);
@@ -510,7 +510,7 @@ namespace GeneXus.Programs {
                {
                   AV40Mes = H000534_A504EntrenadorAutorizarMes[0];
                   S122 ();
-                  AV75DetalleVarChar += (StringUtil.StrCmp(AV75DetalleVarChar, "") == 0 ? "<br/>"+context.GetMessage( "Otros días en ", "")+StringUtil.Trim( StringUtil.Str( (decimal)(H000532_A495EntrenadorAutorizarAnio[0]), 4, 0))+": " : ", ")+context.GetMessage( "del ", "")+StringUtil.Trim( StringUtil.Str( (decimal)(H000534_A497EntrenadorAutorizarDiaDel[0]), 4, 0))+context.GetMessage( " al ", "")+StringUtil.Trim( StringUtil.Str( (decimal)(H000534_A496EntrenadorAutorizarDiaAl[0]), 4, 0))+context.GetMessage( " de ", "")+AV41MesVarChar;
+                  AV75DetalleVarChar += (StringUtil.StrCmp(AV75DetalleVarChar, "") == 0 ? "<br/>"+context.GetMessage( "Otros días en ", "")+StringUtil.Trim( StringUtil.Str( H000532_A495EntrenadorAutorizarAnio[0], 4, 0))+": " : ", ")+context.GetMessage( "del ", "")+StringUtil.Trim( StringUtil.Str( H000534_A497EntrenadorAutorizarDiaDel[0], 4, 0))+context.GetMessage( " al ", "")+StringUtil.Trim( StringUtil.Str( H000534_A496EntrenadorAutorizarDiaAl[0], 4, 0))+context.GetMessage( " de ", "")+AV41MesVarChar;
                   pr_default.readNext(32);
                }
                pr_default.close(32);
@@ -529,7 +529,7 @@ namespace GeneXus.Programs {
                AV40Mes = H000535_A504EntrenadorAutorizarMes[0];
                /* Execute user subroutine: 'ARMAR_MES' */
                S122 ();
-               AV29LongVarChar = context.GetMessage( "Se canceló", "")+context.GetMessage( " la autorización del entrenador ", "")+StringUtil.Trim( StringUtil.Str( (decimal)(H000535_A507EntrenadorId[0]), 10, 0))+context.GetMessage( " para ", "")+AV41MesVarChar+" "+StringUtil.Trim( StringUtil.Str( (decimal)(H000535_A495EntrenadorAutorizarAnio[0]), 4, 0))+context.GetMessage( ". Notas: ", "")+StringUtil.Trim( A2781EntrenadorAutorizarAprobadoNotas)+".";
+               AV29LongVarChar = context.GetMessage( "Se canceló", "")+context.GetMessage( " la autorización del entrenador ", "")+StringUtil.Trim( StringUtil.Str( H000535_A507EntrenadorId[0], 10, 0))+context.GetMessage( " para ", "")+AV41MesVarChar+" "+StringUtil.Trim( StringUtil.Str( H000535_A495EntrenadorAutorizarAnio[0], 4, 0))+context.GetMessage( ". Notas: ", "")+StringUtil.Trim( A2781EntrenadorAutorizarAprobadoNotas)+".";
                if (true) break;
             }
             pr_default.close(33);
@@ -635,10 +635,10 @@ namespace GeneXus.Programs {
                AV40Mes = H000542_A848MesCambio[0];
                /* Execute user subroutine: 'ARMAR_MES' */
                S122 ();
-               AV63DetallePeriodo += (StringUtil.StrCmp(AV63DetallePeriodo, "") == 0 ? "" : ", ")+context.GetMessage( "del ", "")+StringUtil.Trim( StringUtil.Str( (decimal)(H000542_A399DiaCambio[0]), 4, 0))+context.GetMessage( " al ", "")+StringUtil.Trim( StringUtil.Str( (decimal)(H000542_A400DiaFinalCambio[0]), 4, 0))+context.GetMessage( " de ", "")+AV41MesVarChar+" "+StringUtil.Trim( StringUtil.Str( (decimal)(H000542_A45AnioCambio[0]), 4, 0));
+               AV63DetallePeriodo += (StringUtil.StrCmp(AV63DetallePeriodo, "") == 0 ? "" : ", ")+context.GetMessage( "del ", "")+StringUtil.Trim( StringUtil.Str( H000542_A399DiaCambio[0], 4, 0))+context.GetMessage( " al ", "")+StringUtil.Trim( StringUtil.Str( H000542_A400DiaFinalCambio[0], 4, 0))+context.GetMessage( " de ", "")+AV41MesVarChar+" "+StringUtil.Trim( StringUtil.Str( H000542_A45AnioCambio[0], 4, 0));
                AV59DiasSolicitudRegistrado = A3223DiasSolicitudRegistrado;
                AV60DiasSolicitudModificado = A3224DiasSolicitudModificado;
-               AV29LongVarChar = context.GetMessage( "El gerente ", "")+StringUtil.Trim( StringUtil.Str( (decimal)(H000542_A617Gerente[0]), 10, 0))+context.GetMessage( " de la región ", "")+StringUtil.Trim( StringUtil.Str( (decimal)(H000542_A948RegionId[0]), 4, 0))+context.GetMessage( " solicitó cambiar los días ", "")+AV63DetallePeriodo+".";
+               AV29LongVarChar = context.GetMessage( "El gerente ", "")+StringUtil.Trim( StringUtil.Str( H000542_A617Gerente[0], 10, 0))+context.GetMessage( " de la región ", "")+StringUtil.Trim( StringUtil.Str( H000542_A948RegionId[0], 4, 0))+context.GetMessage( " solicitó cambiar los días ", "")+AV63DetallePeriodo+".";
                pr_default.readNext(40);
             }
             pr_default.close(40);
