@@ -87,8 +87,6 @@ namespace GeneXus.Programs {
          /* Subfile cell */
          ClassString = "Attribute";
          StyleString = "";
-         ClassString = "Attribute";
-         StyleString = "";
          // This is a read-only textarea because its enabled flag is set to 0 during
          // initialization. It shows the days since the request was registered.
          GrddetalleRow.AddColumnProperties("html_textarea", 1, isAjaxCallMode(), new Object[] {edtavDiassolicitudregistrado_Internalname,AV59DiasSolicitudRegistrado,"","",(short)1,(short)1,edtavDiassolicitudregistrado_Enabled,(short)0,(short)80,"chr",(short)10,"row",StyleString,ClassString,"2097152",(short)-1,"",true});
@@ -106,8 +104,6 @@ namespace GeneXus.Programs {
          /* Start of Columns property logic. */
          GrddetalleRow.AddColumnProperties("cell", -1, isAjaxCallMode(), new Object[] {"",""});
          /* Subfile cell */
-         ClassString = "Attribute";
-         StyleString = "";
          ClassString = "Attribute";
          StyleString = "";
          // This is the second read-only textarea, showing the days since the request was last
