@@ -117,7 +117,7 @@ namespace GeneXus.Programs {
             AV71ConfiguracionUrl = A374ConfiguracionUrl;
             AV72ConfiguracionAcceso = A3233ConfiguracionAcceso;
             /* Exiting from a For First loop. */
-            if (true) break;
+            break;
          }
          pr_default.close(0);
          lblSeguimiento_Caption = "<a href=\""+StringUtil.Trim( AV71ConfiguracionUrl)+StringUtil.Trim( AV72ConfiguracionAcceso)+"\">"+context.GetMessage( "Seguimiento", "")+"</a>";
@@ -131,7 +131,7 @@ namespace GeneXus.Programs {
             AV10UsuarioNombreMostrar = A1816UsuarioNombreMostrar;
             AV17UsuarioIdioma = A1801UsuarioIdioma;
             AV33RolId = A1252RolId;
-            if (true) break;
+            break;
          }
          if ( pr_default.getStatus(1) == 101 )
          {
@@ -141,7 +141,7 @@ namespace GeneXus.Programs {
             {
                A1801UsuarioIdioma = H00054_A1801UsuarioIdioma[0];
                AV17UsuarioIdioma = A1801UsuarioIdioma;
-               if (true) break;
+               break;
             }
             pr_default.close(2);
             AV10UsuarioNombreMostrar = AV14UsuarioAlias;
@@ -187,7 +187,7 @@ namespace GeneXus.Programs {
                   A1816UsuarioNombreMostrar = H00056_A1816UsuarioNombreMostrar[0];
                   A1249RolDescripcion = H00056_A1249RolDescripcion[0];
                   AV45RolDescripcion = A1249RolDescripcion;
-                  if (true) break;
+                  break;
                }
                pr_default.close(4);
                /* Using cursor H00057 */
@@ -196,7 +196,7 @@ namespace GeneXus.Programs {
                {
                   A279ComplejoDescripcion = H00057_A279ComplejoDescripcion[0];
                   AV18ComplejoDescripcion = A279ComplejoDescripcion;
-                  if (true) break;
+                  break;
                }
                pr_default.close(5);
                /* Using cursor H00058 */
@@ -205,7 +205,7 @@ namespace GeneXus.Programs {
                {
                   A254ClasificacionTipoDescripcion = H00058_A254ClasificacionTipoDescripcion[0];
                   AV23ClasificacionTipoDescripcion = A254ClasificacionTipoDescripcion;
-                  if (true) break;
+                  break;
                }
                if ( pr_default.getStatus(6) == 101 )
                {
@@ -215,7 +215,7 @@ namespace GeneXus.Programs {
                   {
                      A254ClasificacionTipoDescripcion = H00059_A254ClasificacionTipoDescripcion[0];
                      AV23ClasificacionTipoDescripcion = A254ClasificacionTipoDescripcion;
-                     if (true) break;
+                     break;
                   }
                   pr_default.close(7);
                }
@@ -226,7 +226,7 @@ namespace GeneXus.Programs {
                   S112 ();
                }
                AV29LongVarChar = StringUtil.Trim( A1816UsuarioNombreMostrar)+" ("+StringUtil.Trim( AV45RolDescripcion)+context.GetMessage( ") registró la tarea ", "")+StringUtil.Trim( AV23ClasificacionTipoDescripcion)+context.GetMessage( " en el complejo ", "")+StringUtil.Trim( AV18ComplejoDescripcion)+context.GetMessage( " el ", "")+AV24TareaFecha.ToString("dd'/'MM'/'yyyy")+context.GetMessage( " de ", "")+AV56InicioVarChar+context.GetMessage( " a ", "")+AV57FinVarChar+context.GetMessage( ". Calificación: ", "")+AV48Calificacion+".";
-               if (true) break;
+               break;
             }
             pr_default.close(3);
          }
@@ -248,7 +248,7 @@ namespace GeneXus.Programs {
                while ( (pr_default.getStatus(9) != 101) )
                {
                   A1816UsuarioNombreMostrar = H000511_A1816UsuarioNombreMostrar[0];
-                  if (true) break;
+                  break;
                }
                pr_default.close(9);
                /* Using cursor H000512 */
@@ -256,7 +256,7 @@ namespace GeneXus.Programs {
                while ( (pr_default.getStatus(10) != 101) )
                {
                   AV18ComplejoDescripcion = H000512_A279ComplejoDescripcion[0];
-                  if (true) break;
+                  break;
                }
                pr_default.close(10);
                /* Using cursor H000513 */
@@ -264,7 +264,7 @@ namespace GeneXus.Programs {
                while ( (pr_default.getStatus(11) != 101) )
                {
                   AV23ClasificacionTipoDescripcion = H000513_A254ClasificacionTipoDescripcion[0];
-                  if (true) break;
+                  break;
                }
                if ( pr_default.getStatus(11) == 101 )
                {
@@ -273,7 +273,7 @@ namespace GeneXus.Programs {
                   while ( (pr_default.getStatus(12) != 101) )
                   {
                      AV23ClasificacionTipoDescripcion = H000514_A254ClasificacionTipoDescripcion[0];
-                     if (true) break;
+                     break;
                   }
                   pr_default.close(12);
                }
@@ -320,7 +320,7 @@ namespace GeneXus.Programs {
                }
                pr_default.close(13);
                AV29LongVarChar = StringUtil.Trim( A1816UsuarioNombreMostrar)+context.GetMessage( " respondió la evaluación ", "")+StringUtil.Trim( AV23ClasificacionTipoDescripcion)+context.GetMessage( " del complejo ", "")+StringUtil.Trim( AV18ComplejoDescripcion)+context.GetMessage( " el ", "")+AV24TareaFecha.ToString("dd'/'MM'/'yyyy")+":"+AV75DetalleVarChar;
-               if (true) break;
+               break;
             }
             pr_default.close(8);
          }
@@ -340,7 +340,7 @@ namespace GeneXus.Programs {
                while ( (pr_default.getStatus(18) != 101) )
                {
                   A1816UsuarioNombreMostrar = H000520_A1816UsuarioNombreMostrar[0];
-                  if (true) break;
+                  break;
                }
                pr_default.close(18);
                /* Using cursor H000521 */
@@ -348,11 +348,11 @@ namespace GeneXus.Programs {
                while ( (pr_default.getStatus(19) != 101) )
                {
                   AV18ComplejoDescripcion = H000521_A279ComplejoDescripcion[0];
-                  if (true) break;
+                  break;
                }
                pr_default.close(19);
                AV29LongVarChar = StringUtil.Trim( A1816UsuarioNombreMostrar)+context.GetMessage( " visitará el complejo ", "")+StringUtil.Trim( AV18ComplejoDescripcion)+context.GetMessage( " el ", "")+AV28VisitaFecha.ToString("dd'/'MM'/'yyyy")+".";
-               if (true) break;
+               break;
             }
             pr_default.close(17);
          }
@@ -389,7 +389,7 @@ namespace GeneXus.Programs {
                }
                pr_default.close(22);
                AV29LongVarChar += AV75DetalleVarChar;
-               if (true) break;
+               break;
             }
             pr_default.close(20);
          }
@@ -426,7 +426,7 @@ namespace GeneXus.Programs {
                }
                pr_default.close(25);
                AV29LongVarChar += AV75DetalleVarChar;
-               if (true) break;
+               break;
             }
             pr_default.close(23);
          }
@@ -441,7 +441,7 @@ namespace GeneXus.Programs {
                /* Execute user subroutine: 'ARMAR_MES' */
                S122 ();
                AV29LongVarChar = context.GetMessage( "El entrenador solicitó", "")+context.GetMessage( " la autorización del entrenador ", "")+StringUtil.Trim( StringUtil.Str( H000528_A507EntrenadorId[0], 10, 0))+context.GetMessage( " para ", "")+AV41MesVarChar+" "+StringUtil.Trim( StringUtil.Str( H000528_A495EntrenadorAutorizarAnio[0], 4, 0))+context.GetMessage( ". Notas: ", "")+StringUtil.Trim( A498EntrenadorAutorizarEntrenadorNotas)+".";
-               if (true) break;
+               break;
             }
             pr_default.close(26);
          }
@@ -478,7 +478,7 @@ namespace GeneXus.Programs {
                }
                pr_default.close(29);
                AV29LongVarChar += AV75DetalleVarChar;
-               if (true) break;
+               break;
             }
             pr_default.close(27);
          }
@@ -515,7 +515,7 @@ namespace GeneXus.Programs {
                }
                pr_default.close(32);
                AV29LongVarChar += AV75DetalleVarChar;
-               if (true) break;
+               break;
             }
             pr_default.close(30);
          }
@@ -530,7 +530,7 @@ namespace GeneXus.Programs {
                /* Execute user subroutine: 'ARMAR_MES' */
                S122 ();
                AV29LongVarChar = context.GetMessage( "Se canceló", "")+context.GetMessage( " la autorización del entrenador ", "")+StringUtil.Trim( StringUtil.Str( H000535_A507EntrenadorId[0], 10, 0))+context.GetMessage( " para ", "")+AV41MesVarChar+" "+StringUtil.Trim( StringUtil.Str( H000535_A495EntrenadorAutorizarAnio[0], 4, 0))+context.GetMessage( ". Notas: ", "")+StringUtil.Trim( A2781EntrenadorAutorizarAprobadoNotas)+".";
-               if (true) break;
+               break;
             }
             pr_default.close(33);
          }
@@ -543,7 +543,7 @@ namespace GeneXus.Programs {
                AV40Mes = H000536_A504EntrenadorAutorizarMes[0];
                S122 ();
                AV29LongVarChar = context.GetMessage( "Tu planeación de ", "")+AV41MesVarChar+context.GetMessage( " está lista.", "");
-               if (true) break;
+               break;
             }
             pr_default.close(34);
          }
@@ -559,7 +559,7 @@ namespace GeneXus.Programs {
                A279ComplejoDescripcion = H000537_A279ComplejoDescripcion[0];
                A3047ComplejoNotasCambio = H000537_A3047ComplejoNotasCambio[0];
                AV29LongVarChar = context.GetMessage( "Se dio de alta", "")+context.GetMessage( " el complejo ", "")+StringUtil.Trim( A288ComplejoId)+" "+StringUtil.Trim( A279ComplejoDescripcion)+" ("+context.GetMessage( "base ", "")+StringUtil.Trim( A2743ComplejoIdBase)+context.GetMessage( ") por ", "")+StringUtil.Trim( A341ComplejoUsuario)+context.GetMessage( ". Notas: ", "")+StringUtil.Trim( A3047ComplejoNotasCambio);
-               if (true) break;
+               break;
             }
             pr_default.close(35);
          }
@@ -575,7 +575,7 @@ namespace GeneXus.Programs {
                A279ComplejoDescripcion = H000538_A279ComplejoDescripcion[0];
                A3047ComplejoNotasCambio = H000538_A3047ComplejoNotasCambio[0];
                AV29LongVarChar = context.GetMessage( "Se cambió", "")+context.GetMessage( " el complejo ", "")+StringUtil.Trim( A288ComplejoId)+" "+StringUtil.Trim( A279ComplejoDescripcion)+" ("+context.GetMessage( "base ", "")+StringUtil.Trim( A2743ComplejoIdBase)+context.GetMessage( ") por ", "")+StringUtil.Trim( A341ComplejoUsuario)+context.GetMessage( ". Notas: ", "")+StringUtil.Trim( A3047ComplejoNotasCambio);
-               if (true) break;
+               break;
             }
             pr_default.close(36);
          }
@@ -590,7 +590,7 @@ namespace GeneXus.Programs {
                A341ComplejoUsuario = H000539_A341ComplejoUsuario[0];
                A3047ComplejoNotasCambio = H000539_A3047ComplejoNotasCambio[0];
                AV29LongVarChar = context.GetMessage( "Se solicitó el cambio de", "")+context.GetMessage( " el complejo ", "")+StringUtil.Trim( A288ComplejoId)+" ("+context.GetMessage( "base ", "")+StringUtil.Trim( A2743ComplejoIdBase)+context.GetMessage( ") por ", "")+StringUtil.Trim( A341ComplejoUsuario)+context.GetMessage( ". Notas: ", "")+StringUtil.Trim( A3047ComplejoNotasCambio);
-               if (true) break;
+               break;
             }
             pr_default.close(37);
          }
@@ -605,7 +605,7 @@ namespace GeneXus.Programs {
                A341ComplejoUsuario = H000540_A341ComplejoUsuario[0];
                A3047ComplejoNotasCambio = H000540_A3047ComplejoNotasCambio[0];
                AV29LongVarChar = context.GetMessage( "Se aprobó el cambio de", "")+context.GetMessage( " el complejo ", "")+StringUtil.Trim( A288ComplejoId)+" ("+context.GetMessage( "base ", "")+StringUtil.Trim( A2743ComplejoIdBase)+context.GetMessage( ") por ", "")+StringUtil.Trim( A341ComplejoUsuario)+context.GetMessage( ". Notas: ", "")+StringUtil.Trim( A3047ComplejoNotasCambio);
-               if (true) break;
+               break;
             }
             pr_default.close(38);
          }
@@ -620,7 +620,7 @@ namespace GeneXus.Programs {
                A341ComplejoUsuario = H000541_A341ComplejoUsuario[0];
                A3047ComplejoNotasCambio = H000541_A3047ComplejoNotasCambio[0];
                AV29LongVarChar = context.GetMessage( "Se rechazó el cambio de", "")+context.GetMessage( " el complejo ", "")+StringUtil.Trim( A288ComplejoId)+" ("+context.GetMessage( "base ", "")+StringUtil.Trim( A2743ComplejoIdBase)+context.GetMessage( ") por ", "")+StringUtil.Trim( A341ComplejoUsuario)+context.GetMessage( ". Notas: ", "")+StringUtil.Trim( A3047ComplejoNotasCambio);
-               if (true) break;
+               break;
             }
             pr_default.close(39);
          }
